@@ -1,0 +1,8 @@
+namespace SharperHtml.XHtml1_0Strict {
+	using System.Text;
+
+	public class SelectedAttribute: SharperHtml.Core.AttributeBase, ISelectedAttribute {
+		public SelectedAttribute(bool val) : base("selected", val.ToString(), Encoding.None) {
+		}
+	}
+}

@@ -1,0 +1,23 @@
+// warning: Generated code; do not modify.
+using System;
+using System.Runtime.CompilerServices;
+using System.Web;
+using SharperHtml.Core;
+
+namespace SharperHtml.XHtml1_0Strict {
+  public class DlTag : ElementBase<DlTag,IDlTagChild,IDlTagAttribute>, 
+  IDlTag, IClassAttributeHolder, IIdAttributeHolder, IStyleAttributeHolder, ITitleAttributeHolder, IDirAttributeHolder, ILangAttributeHolder, IXmlLangAttributeHolder, IOnclickAttributeHolder, IOndblclickAttributeHolder, IOnmousedownAttributeHolder, IOnmouseupAttributeHolder, IOnmouseoverAttributeHolder, IOnmousemoveAttributeHolder, IOnmouseoutAttributeHolder, IOnkeypressAttributeHolder, IOnkeydownAttributeHolder, IOnkeyupAttributeHolder, IDdTagParent, IDtTagParent, IElement, IHtmlNode, IDisposable {
+    public const string TagName = "dl";
+    public DlTag(params IDlTagChild[] children) : base("dl"){
+      Add(children);
+    }
+  }
+  public static class DlTagParentExtender{
+    public static DlTag dl<TParent>(this TParent parent,params IDlTagChild[] children) where TParent: IDlTagParent{
+      var tempVar = new DlTag(children);
+      var tempVar2 = parent as ElementBase;
+      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
+      return tempVar;
+    }
+  }
+}

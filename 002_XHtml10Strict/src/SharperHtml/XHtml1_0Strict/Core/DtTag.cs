@@ -1,0 +1,29 @@
+// warning: Generated code; do not modify.
+using System;
+using System.Runtime.CompilerServices;
+using System.Web;
+using SharperHtml.Core;
+
+namespace SharperHtml.XHtml1_0Strict {
+  public class DtTag : ElementBase<DtTag,IDtTagChild,IDtTagAttribute>, 
+  IDtTag, IDlTagChild, IClassAttributeHolder, IIdAttributeHolder, IStyleAttributeHolder, ITitleAttributeHolder, IDirAttributeHolder, ILangAttributeHolder, IXmlLangAttributeHolder, IOnclickAttributeHolder, IOndblclickAttributeHolder, IOnmousedownAttributeHolder, IOnmouseupAttributeHolder, IOnmouseoverAttributeHolder, IOnmousemoveAttributeHolder, IOnmouseoutAttributeHolder, IOnkeypressAttributeHolder, IOnkeydownAttributeHolder, IOnkeyupAttributeHolder, IATagParent, ITextTagParent, IObjectTagParent, IImgTagParent, IBrTagParent, ISpanTagParent, IBdoTagParent, IMapTagParent, IEmTagParent, IStrongTagParent, IDfnTagParent, ICodeTagParent, IQTagParent, ISampTagParent, IKbdTagParent, IVarTagParent, ICiteTagParent, IAbbrTagParent, IAcronymTagParent, ISubTagParent, ISupTagParent, IInputTagParent, ISelectTagParent, ITextareaTagParent, ILabelTagParent, IButtonTagParent, IElement, IHtmlNode, IDisposable {
+    public const string TagName = "dt";
+    public DtTag(params IDtTagChild[] children) : base("dt"){
+      Add(children);
+    }
+  }
+  public static class DtTagParentExtender{
+    public static DtTag dt<TParent>(this TParent parent,params IDtTagChild[] children) where TParent: IDtTagParent{
+      var tempVar = new DtTag(children);
+      var tempVar2 = parent as ElementBase;
+      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
+      return tempVar;
+    }
+    public static DtTag dt<TParent>(this TParent parent,string text) where TParent: IDtTagParent{
+      var tempVar = new DtTag(new TextNode(text));
+      var tempVar2 = parent as ElementBase;
+      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
+      return tempVar;
+    }
+  }
+}

@@ -1,0 +1,29 @@
+// warning: Generated code; do not modify.
+using System;
+using System.Runtime.CompilerServices;
+using System.Web;
+using SharperHtml.Core;
+
+namespace SharperHtml.XHtml1_0Strict {
+  public class H3Tag : ElementBase<H3Tag,IH3TagChild,IH3TagAttribute>, 
+  IH3Tag, IBodyTagChild, IButtonTagChild, IDdTagChild, IDelTagChild, IDivTagChild, IFieldsetTagChild, IFormTagChild, IInsTagChild, ILiTagChild, IMapTagChild, IObjectTagChild, ITdTagChild, IThTagChild, IClassAttributeHolder, IIdAttributeHolder, IStyleAttributeHolder, ITitleAttributeHolder, IDirAttributeHolder, ILangAttributeHolder, IXmlLangAttributeHolder, IOnclickAttributeHolder, IOndblclickAttributeHolder, IOnmousedownAttributeHolder, IOnmouseupAttributeHolder, IOnmouseoverAttributeHolder, IOnmousemoveAttributeHolder, IOnmouseoutAttributeHolder, IOnkeypressAttributeHolder, IOnkeydownAttributeHolder, IOnkeyupAttributeHolder, IATagParent, ITextTagParent, IObjectTagParent, IImgTagParent, IBrTagParent, ISpanTagParent, IBdoTagParent, IMapTagParent, IEmTagParent, IStrongTagParent, IDfnTagParent, ICodeTagParent, IQTagParent, ISampTagParent, IKbdTagParent, IVarTagParent, ICiteTagParent, IAbbrTagParent, IAcronymTagParent, ISubTagParent, ISupTagParent, IInputTagParent, ISelectTagParent, ITextareaTagParent, ILabelTagParent, IButtonTagParent, IElement, IHtmlNode, IDisposable {
+    public const string TagName = "h3";
+    public H3Tag(params IH3TagChild[] children) : base("h3"){
+      Add(children);
+    }
+  }
+  public static class H3TagParentExtender{
+    public static H3Tag h3<TParent>(this TParent parent,params IH3TagChild[] children) where TParent: IH3TagParent{
+      var tempVar = new H3Tag(children);
+      var tempVar2 = parent as ElementBase;
+      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
+      return tempVar;
+    }
+    public static H3Tag h3<TParent>(this TParent parent,string text) where TParent: IH3TagParent{
+      var tempVar = new H3Tag(new TextNode(text));
+      var tempVar2 = parent as ElementBase;
+      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
+      return tempVar;
+    }
+  }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Text;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using SharperHtml.Core;
+
+namespace TestSharperHtml.Core {
+    [TestClass]
+    public class TestAttributeBase {
+        [TestMethod]
+        public void AttributeBase_shall_not_be_empty() {
+            Assert.AreEqual("", new SharperHtml.XHtml1_0Strict.NameAttribute ("").ToString());
+            Assert.AreEqual("", new SharperHtml.XHtml1_0Strict.NameAttribute (null).ToString());
+        }
+
+        [TestMethod]
+        public void UriQuotes_shall_be_quoted() {
+            var attr = new UriAttribute("\"");
+            Assert.AreEqual("uri=\"%22\"", attr.ToString());
+        }
+
+        [TestMethod]
+        public void TextAttrs_shall_quote_Quotes() {
+            var attr = new TextAttribute("\"");
+            Assert.AreEqual("text=\"&quot;\"", attr.ToString());
+        }
+
+        class UriAttribute : AttributeBase {
+            public UriAttribute(String val) : base("uri", val, AttributeBase.Encoding.Uri) { }
+        }
+
+        class CdataAttribute : AttributeBase {
+            public CdataAttribute(String val) : base("cdata", val, AttributeBase.Encoding.Cdata) { }
+        }
+
+        class TextAttribute : AttributeBase {
+            public TextAttribute(String val) : base("text", val, AttributeBase.Encoding.Text) { }
+        }
+
+        [TestMethod]
+        public void CdataAttrs_shall_not_quote_umlauts() {
+            var attr = new CdataAttribute("ü");
+            Assert.AreEqual("cdata=\"ü\"", attr.ToString());
+        }
+
+        [TestMethod]
+        public void TextAttrs_shall_quote_umlauts() {
+            var attr = new TextAttribute("ü");
+            Assert.AreEqual("text=\"&uuml;\"", attr.ToString());
+        }
+
+        [TestMethod]
+        public void UriAttrs_must_quote_blank() {
+            var attr = new UriAttribute("Getting started");
+            Assert.AreEqual("uri=\"Getting%20started\"", attr.ToString());
+        }
+
+        [TestMethod]
+        public void CdataAttrs_shall_not_quote_blanks() {
+            var attr = new SharperHtml.XHtml1_0Strict.TitleAttribute("Getting started");
+            Assert.AreEqual("title=\"Getting started\"", attr.ToString());
+        }
+
+        [TestMethod]
+        public void UriAttrs_shall_quote_amp() {
+            var attr = new SharperHtml.XHtml1_0Strict.HrefAttribute("http://my.site.dom/cgi-bin/myscript.pl?class=guest&name=user");
+            Assert.AreEqual("href=\"http://my.site.dom/cgi-bin/myscript.pl?class=guest&amp;name=user\"", attr.ToString());
+        }
+    }
+}
