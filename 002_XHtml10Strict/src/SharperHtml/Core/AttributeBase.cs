@@ -60,7 +60,7 @@ namespace SharperHtml.Core
                     sEncodedValue = sReplaceAmpersand;
                     break;
                 case Encoding.Text:
-                    sEncodedValue = HttpUtility.HtmlAttributeEncode(HttpUtility.HtmlEncode(_value));
+                    sEncodedValue = TextNode.Encode(_value);
                     break;
             }
 

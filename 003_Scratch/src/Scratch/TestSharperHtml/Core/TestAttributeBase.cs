@@ -29,7 +29,7 @@ namespace TestSharperHtml.Core {
         }
 
         class CdataAttribute : AttributeBase {
-            public CdataAttribute(String val) : base("cdata", val, AttributeBase.Encoding.Cdata) { }
+            public CdataAttribute(String val) : base("cdata", val, AttributeBase.Encoding.CData) { }
         }
 
         class TextAttribute : AttributeBase {
@@ -58,6 +58,14 @@ namespace TestSharperHtml.Core {
         public void CdataAttrs_shall_not_quote_blanks() {
             var attr = new SharperHtml.XHtml1_0Strict.TitleAttribute("Getting started");
             Assert.AreEqual("title=\"Getting started\"", attr.ToString());
+        }
+
+        [TestMethod]
+        public void Text_and_TextAttrs_shall_encode_once() {
+            const string raw = "& < \" \u00FC\u00A0";
+            const string encoded = "&amp; &lt; &quot; &uuml;&nbsp;";
+            Assert.AreEqual("text=\"" + encoded + "\"", new TextAttribute(raw).ToString());
+            Assert.AreEqual(encoded, new TextNode(raw).AsString());
         }
 
         [TestMethod]

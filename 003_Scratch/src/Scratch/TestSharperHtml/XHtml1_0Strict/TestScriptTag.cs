@@ -21,6 +21,15 @@ namespace TestSharperHtml.XHtml1_0Strict {
                             FindAddressOnMap(address);
                         });
                     });");
+            string html = tag.ToString();
+            StringAssert.StartsWith(html, "<script type=\"text/javascript\">/* <![CDATA[ */");
+            StringAssert.Contains(html, "if (address.length < 1)");
+            StringAssert.EndsWith(html, "/* ]]> */</script>");
+        }
+
+        [TestMethod]
+        public void ScriptTag_shall_not_be_in_cdata_without_markup_chars() {
+            Assert.AreEqual("<script>init();</script>", new ScriptTag().text("init();").ToString());
         }
     }
 }

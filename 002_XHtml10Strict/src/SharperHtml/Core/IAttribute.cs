@@ -1,0 +1,9 @@
+using System.IO;
+
+namespace SharperHtml.Core
+{
+    public interface IAttribute
+    {
+        void Render(TextWriter tw);
+    }
+}

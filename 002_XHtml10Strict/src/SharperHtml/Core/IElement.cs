@@ -1,0 +1,8 @@
+using System;
+
+namespace SharperHtml.Core
+{
+    public interface IElement : IHtmlNode, IDisposable
+    {
+    }
+}
