@@ -5,7 +5,7 @@ namespace SharperHtml.XHtml1_0Strict
     public class CheckedAttribute : AttributeBase, ICheckedAttribute
     {
         public CheckedAttribute(bool val)
-            : base("checked", val.ToString(), Encoding.None)
+            : base("checked", val ? "checked" : null, Encoding.None)
         {
         }
     }

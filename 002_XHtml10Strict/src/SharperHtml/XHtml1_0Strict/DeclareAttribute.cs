@@ -5,7 +5,7 @@ namespace SharperHtml.XHtml1_0Strict
     public class DeclareAttribute : AttributeBase, IDeclareAttribute
     {
         public DeclareAttribute(bool val)
-            : base("declare", val.ToString(), Encoding.None)
+            : base("declare", val ? "declare" : null, Encoding.None)
         {
         }
     }

@@ -5,7 +5,7 @@ namespace SharperHtml.XHtml1_0Strict
     public class DeferAttribute : AttributeBase, IDeferAttribute
     {
         public DeferAttribute(bool val)
-            : base("defer", val.ToString(), Encoding.None)
+            : base("defer", val ? "defer" : null, Encoding.None)
         {
         }
     }

@@ -5,7 +5,7 @@ namespace SharperHtml.XHtml1_0Strict
     public class DisabledAttribute : AttributeBase, IDisabledAttribute
     {
         public DisabledAttribute(bool val)
-            : base("disabled", val.ToString(), Encoding.None)
+            : base("disabled", val ? "disabled" : null, Encoding.None)
         {
         }
     }

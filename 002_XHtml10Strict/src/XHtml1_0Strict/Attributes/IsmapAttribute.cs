@@ -5,7 +5,7 @@ using SharperHtml.Core;
 namespace SharperHtml.XHtml1_0Strict
 {
  public class IsmapAttribute : AttributeBase, IIsmapAttribute{
-  public IsmapAttribute(bool val) : base ("ismap", val.ToString(),AttributeBase.Encoding.None) {}
+  public IsmapAttribute(bool val) : base ("ismap", val ? "ismap" : null,AttributeBase.Encoding.None) {}
  } //end IsmapAttribute
 
  public static class IsmapAttributeHolderExtender{

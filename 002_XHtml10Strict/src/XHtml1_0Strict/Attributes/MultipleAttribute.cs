@@ -5,7 +5,7 @@ using SharperHtml.Core;
 namespace SharperHtml.XHtml1_0Strict
 {
  public class MultipleAttribute : AttributeBase, IMultipleAttribute{
-  public MultipleAttribute(bool val) : base ("multiple", val.ToString(),AttributeBase.Encoding.None) {}
+  public MultipleAttribute(bool val) : base ("multiple", val ? "multiple" : null,AttributeBase.Encoding.None) {}
  } //end MultipleAttribute
 
  public static class MultipleAttributeHolderExtender{

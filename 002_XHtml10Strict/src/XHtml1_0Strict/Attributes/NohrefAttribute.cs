@@ -5,7 +5,7 @@ using SharperHtml.Core;
 namespace SharperHtml.XHtml1_0Strict
 {
  public class NohrefAttribute : AttributeBase, INohrefAttribute{
-  public NohrefAttribute(bool val) : base ("nohref", val.ToString(),AttributeBase.Encoding.None) {}
+  public NohrefAttribute(bool val) : base ("nohref", val ? "nohref" : null,AttributeBase.Encoding.None) {}
  } //end NohrefAttribute
 
  public static class NohrefAttributeHolderExtender{

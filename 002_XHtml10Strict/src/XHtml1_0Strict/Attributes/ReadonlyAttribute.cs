@@ -5,7 +5,7 @@ using SharperHtml.Core;
 namespace SharperHtml.XHtml1_0Strict
 {
  public class ReadonlyAttribute : AttributeBase, IReadonlyAttribute{
-  public ReadonlyAttribute(bool val) : base ("readonly", val.ToString(),AttributeBase.Encoding.None) {}
+  public ReadonlyAttribute(bool val) : base ("readonly", val ? "readonly" : null,AttributeBase.Encoding.None) {}
  } //end ReadonlyAttribute
 
  public static class ReadonlyAttributeHolderExtender{

@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using SharperHtml.Core;
+using SharperHtml.XHtml1_0Strict;
 
 namespace TestSharperHtml.Core {
     [TestClass]
@@ -66,6 +67,13 @@ namespace TestSharperHtml.Core {
             const string encoded = "&amp; &lt; &quot; &uuml;&nbsp;";
             Assert.AreEqual("text=\"" + encoded + "\"", new TextAttribute(raw).ToString());
             Assert.AreEqual(encoded, new TextNode(raw).AsString());
+        }
+
+        [TestMethod]
+        public void Boolean_attrs_shall_be_named_when_true_and_left_out_when_false() {
+            var html = new InputTag().checked_(true).disabled(false).ToString();
+            StringAssert.Contains(html, "checked=\"checked\"");
+            Assert.IsFalse(html.Contains("disabled"));
         }
 
         [TestMethod]
