@@ -22,9 +22,7 @@ namespace SharperHtml.XHtml1_0Strict
 
         public override string ToString()
         {
-            var sw = new StringWriter();
-            Render(sw);
-            return sw.ToString();
+            return DocType + _html;
         }
     }
 }
