@@ -39,7 +39,8 @@ namespace SharperHtml.XHtml1_0Strict {
 	public interface IBlockquoteTagParent {}
 	public interface IBlockquoteTagAttribute: IAttribute {}
 	public interface IBodyTag: IElement, IDlTagParent {}
-	public interface IBodyTagChild: IHtmlNode {}
+	// blockquote holds what body holds (%Block).
+	public interface IBodyTagChild: IHtmlNode, IBlockquoteTagChild {}
 	public interface IBodyTagParent {}
 	public interface IBodyTagAttribute: IAttribute {}
 	public interface IBrTag: IElement, IClassAttributeHolder, IIdAttributeHolder, IStyleAttributeHolder, ITitleAttributeHolder {}
@@ -231,7 +232,8 @@ namespace SharperHtml.XHtml1_0Strict {
 	public interface ISelectTagParent {}
 	public interface ISelectTagAttribute: IAttribute {}
 	public interface ISpanTag: IElement {}
-	public interface ISpanTagChild: IHtmlNode {}
+	// bdo and q hold what span holds (%Inline).
+	public interface ISpanTagChild: IHtmlNode, IBdoTagChild, IQTagChild {}
 	public interface ISpanTagParent {}
 	public interface ISpanTagAttribute: IAttribute {}
 	public interface IStrongTag: IElement {}

@@ -40,6 +40,10 @@ namespace TestSharperHtml.XHtml1_0Strict {
             Assert.AreEqual("<html lang=\"en\"><head><title>t</title></head><body><div id=\"x\"><p>a<em>b</em></p></div>"
                 + "<ul><li>c</li></ul></body></html>", html.ToString());
 
+            var p = new PTag(new QTag(new TextNode("d")));
+            p.bdo(new TextNode("e")).dir("rtl");
+            Assert.AreEqual("<blockquote><p><q>d</q><bdo dir=\"rtl\">e</bdo></p></blockquote>", new BlockquoteTag(p).ToString());
+
             Assert.IsFalse(typeof(IDivTagAttribute).IsAssignableFrom(typeof(HrefAttribute)));
             Assert.IsFalse(typeof(IPTagChild).IsAssignableFrom(typeof(DivTag)));
             Assert.IsFalse(typeof(IHtmlTagParent).IsAssignableFrom(typeof(BodyTag)));
