@@ -14,16 +14,16 @@ namespace SharperHtml.XHtml1_0Strict {
   }
   public static class DivTagParentExtender{
     public static DivTag div<TParent>(this TParent parent,params IDivTagChild[] children) where TParent: IDivTagParent{
-      var tempVar = new DivTag(children);
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new DivTag(children);
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
     public static DivTag div<TParent>(this TParent parent,string text) where TParent: IDivTagParent{
-      var tempVar = new DivTag(new TextNode(text));
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new DivTag(new TextNode(text));
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
   }
 }

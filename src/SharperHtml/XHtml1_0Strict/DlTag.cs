@@ -14,10 +14,10 @@ namespace SharperHtml.XHtml1_0Strict {
   }
   public static class DlTagParentExtender{
     public static DlTag dl<TParent>(this TParent parent,params IDlTagChild[] children) where TParent: IDlTagParent{
-      var tempVar = new DlTag(children);
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new DlTag(children);
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
   }
 }

@@ -14,16 +14,16 @@ namespace SharperHtml.XHtml1_0Strict {
   }
   public static class DtTagParentExtender{
     public static DtTag dt<TParent>(this TParent parent,params IDtTagChild[] children) where TParent: IDtTagParent{
-      var tempVar = new DtTag(children);
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new DtTag(children);
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
     public static DtTag dt<TParent>(this TParent parent,string text) where TParent: IDtTagParent{
-      var tempVar = new DtTag(new TextNode(text));
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new DtTag(new TextNode(text));
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
   }
 }

@@ -14,16 +14,16 @@ namespace SharperHtml.XHtml1_0Strict {
   }
   public static class EmTagParentExtender{
     public static EmTag em<TParent>(this TParent parent,params IEmTagChild[] children) where TParent: IEmTagParent{
-      var tempVar = new EmTag(children);
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new EmTag(children);
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
     public static EmTag em<TParent>(this TParent parent,string text) where TParent: IEmTagParent{
-      var tempVar = new EmTag(new TextNode(text));
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new EmTag(new TextNode(text));
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
   }
 }

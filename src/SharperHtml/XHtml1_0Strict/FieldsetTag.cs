@@ -14,16 +14,16 @@ namespace SharperHtml.XHtml1_0Strict {
   }
   public static class FieldsetTagParentExtender{
     public static FieldsetTag fieldset<TParent>(this TParent parent,params IFieldsetTagChild[] children) where TParent: IFieldsetTagParent{
-      var tempVar = new FieldsetTag(children);
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new FieldsetTag(children);
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
     public static FieldsetTag fieldset<TParent>(this TParent parent,string text) where TParent: IFieldsetTagParent{
-      var tempVar = new FieldsetTag(new TextNode(text));
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new FieldsetTag(new TextNode(text));
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
   }
 }

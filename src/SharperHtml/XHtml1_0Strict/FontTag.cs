@@ -12,10 +12,10 @@ namespace SharperHtml.XHtml1_0Strict {
   }
   public static class FontTagParentExtender{
     public static FontTag font<TParent>(this TParent parent) where TParent: IFontTagParent{
-      var tempVar = new FontTag();
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new FontTag();
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
   }
 }

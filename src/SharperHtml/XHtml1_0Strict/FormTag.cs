@@ -14,16 +14,16 @@ namespace SharperHtml.XHtml1_0Strict {
   }
   public static class FormTagParentExtender{
     public static FormTag form<TParent>(this TParent parent,params IFormTagChild[] children) where TParent: IFormTagParent{
-      var tempVar = new FormTag(children);
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new FormTag(children);
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
     public static FormTag form<TParent>(this TParent parent,string text) where TParent: IFormTagParent{
-      var tempVar = new FormTag(new TextNode(text));
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new FormTag(new TextNode(text));
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
   }
 }

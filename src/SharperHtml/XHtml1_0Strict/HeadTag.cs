@@ -18,10 +18,10 @@ namespace SharperHtml.XHtml1_0Strict {
   }
   public static class HeadTagParentExtender{
     public static HeadTag head<TParent>(this TParent parent,params IHeadTagChild[] children) where TParent: IHeadTagParent{
-      var tempVar = new HeadTag(children);
-      var tempVar2 = parent as ElementBase;
-      if (tempVar2 != null) tempVar2.AddInternal(tempVar); 
-      return tempVar;
+      var tag = new HeadTag(children);
+      var element = parent as ElementBase;
+      if (element != null) element.AddInternal(tag); 
+      return tag;
     }
   }
 }
