@@ -70,8 +70,8 @@ namespace SharperHtml.Core {
 			else return Children.All(c => c.IsEmpty());
 		}
 
-		internal void AddInternal(params IHtmlNode[] childen) {
-			_children.AddRange(childen);
+		internal void AddInternal(params IHtmlNode[] children) {
+			_children.AddRange(children);
 		}
 
 		public void AddAttributeInternal(IAttribute attr) {
