@@ -54,10 +54,7 @@ namespace SharperHtml.Core
                     sEncodedValue = HttpUtility.HtmlAttributeEncode(_value);
                     break;
                 case Encoding.Uri:
-                    string sJustEncodeSpace = _value.Replace(" ", "%20");
-                    string sJusEncodeQuote = sJustEncodeSpace.Replace("\"", "%22");
-                    string sReplaceAmpersand = sJusEncodeQuote.Replace("&", "&amp;");
-                    sEncodedValue = sReplaceAmpersand;
+                    sEncodedValue = _value.Replace(" ", "%20").Replace("\"", "%22").Replace("&", "&amp;");
                     break;
                 case Encoding.Text:
                     sEncodedValue = TextNode.Encode(_value);

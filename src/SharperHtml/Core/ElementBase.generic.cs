@@ -20,8 +20,7 @@ namespace SharperHtml.Core {
 			var sb = new StringBuilder();
 			var stw = new StringWriter(sb);
 			Render(stw);
-			var rv = sb.ToString();
-			return rv;
+			return sb.ToString();
 		}
 	}
 }

@@ -9,8 +9,7 @@ namespace TestSharperHtml.Core {
             var sb = new StringBuilder ();
             var sw = new StringWriter (sb);
             node.Render (sw);
-            var result = sb.ToString ();
-            return result;
+            return sb.ToString ();
         }
     }
 
